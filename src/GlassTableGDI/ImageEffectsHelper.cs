@@ -27,9 +27,11 @@ namespace  GlassTableGDI
 
                 Rectangle rect = new Rectangle(0, _Image.Size.Height, _Image.Size.Width, _Image.Size.Height);
 
-                // Integer math, so the reflection height rounds down; 0 here makes the Bitmap
-                // constructor throw.
+                // Integer math, so the reflection height rounds down; at 0 there is no reflection
+                // and the canvas holds the image alone.
                 int rheight = _Image.Height * _Reflectivity / 255;
+                if (rheight == 0)
+                    return canvas;
                 Image img = new Bitmap(_Image.Width, rheight);
 
                 using (Graphics gImg = Graphics.FromImage(img))

@@ -241,7 +241,7 @@ namespace S5230WallpaperCreator
             InnerDragAndDropPictureBox = pictureBoxLeft;
             try
             {
-                pictureBoxLeft.DoDragDrop(pictureBoxLeft.Image, DragDropEffects.Copy | DragDropEffects.Move);
+                pictureBoxLeft.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBoxLeft.Image), DragDropEffects.Copy | DragDropEffects.Move);
             }
             finally
             {
@@ -256,7 +256,7 @@ namespace S5230WallpaperCreator
             InnerDragAndDropPictureBox = pictureBoxCenter;
             try
             {
-                pictureBoxCenter.DoDragDrop(pictureBoxCenter.Image, DragDropEffects.Copy | DragDropEffects.Move);
+                pictureBoxCenter.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBoxCenter.Image), DragDropEffects.Copy | DragDropEffects.Move);
             }
             finally
             {
@@ -269,7 +269,7 @@ namespace S5230WallpaperCreator
             InnerDragAndDropPictureBox = pictureBoxRight;
             try
             {
-                pictureBoxRight.DoDragDrop(pictureBoxRight.Image, DragDropEffects.Copy | DragDropEffects.Move);
+                pictureBoxRight.DoDragDrop(new DataObject(DataFormats.Bitmap, pictureBoxRight.Image), DragDropEffects.Copy | DragDropEffects.Move);
             }
             finally
             {
