@@ -35,6 +35,7 @@ namespace S5230WallpaperCreator.Tests
         public void Dispose()
         {
             mainForm.Dispose();
+            Directory.Delete(folder, true);
         }
 
         private T Find<T>(string name) where T : Control
