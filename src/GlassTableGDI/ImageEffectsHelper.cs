@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -49,21 +50,23 @@ namespace  GlassTableGDI
                 img.RotateFlip(RotateFlipType.Rotate180FlipX);
                 Rectangle backgroundRect = new Rectangle(rect.X, rect.Y, rect.Width, rect.Height * _Reflectivity / 255);
                 g.DrawImage(img, backgroundRect);
+                img.Dispose();
                 // The brush runs at 90 degrees, from partly transparent background at the seam to
                 // solid background at the bottom, so the reflection fades out.
-                LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false);
-                g.FillRectangle(gredientBrush, backgroundRect);
+                using (LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
+                    g.FillRectangle(gredientBrush, backgroundRect);
             }
             return canvas;
         }
 
         /// <summary>
         /// Same as DrawReflection, but the canvas holds only the reflection, starting at the top.
+        /// GDI+ has no empty bitmap, so with no reflection the canvas is one row of background.
         /// </summary>
         public static Image DrawReflectionWithouSource(Image _Image, Color _BackgroundColor, int _Reflectivity)
         {
             int rwidth = (int)(_Image.Height * (_Reflectivity / 255.0f));
-            Bitmap canvas = new Bitmap(_Image.Width, rwidth, PixelFormat.Format24bppRgb);
+            Bitmap canvas = new Bitmap(_Image.Width, Math.Max(rwidth, 1), PixelFormat.Format24bppRgb);
             canvas.SetResolution(_Image.HorizontalResolution, _Image.VerticalResolution);
             using (Graphics g = Graphics.FromImage(canvas))
             {
@@ -73,6 +76,8 @@ namespace  GlassTableGDI
                 Rectangle rect = new Rectangle(0, 0, _Image.Size.Width, _Image.Size.Height);
 
                 int rheight = _Image.Height * _Reflectivity / 255;
+                if (rheight == 0)
+                    return canvas;
                 Image img = new Bitmap(_Image.Width, rheight);
 
                 using (Graphics gImg = Graphics.FromImage(img))
@@ -89,8 +94,9 @@ namespace  GlassTableGDI
                 img.RotateFlip(RotateFlipType.Rotate180FlipX);
                 Rectangle backgroundRect = new Rectangle(rect.X, rect.Y, rect.Width, rect.Height * _Reflectivity / 255);
                 g.DrawImage(img, backgroundRect);
-                LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false);
-                g.FillRectangle(gredientBrush, backgroundRect);
+                img.Dispose();
+                using (LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
+                    g.FillRectangle(gredientBrush, backgroundRect);
             }
             return canvas;
         }

@@ -64,6 +64,11 @@ namespace S5230WallpaperCreator.Tests
             Assert.Equal(new Size(150, 100), result.Size);
             AssertRed(128, result.GetPixel(75, 0));
             AssertRed(0, result.GetPixel(75, 99));
+
+            // At 0 there is no reflection: a single row of background.
+            var empty = (Bitmap)ImageEffectsHelper.DrawReflectionWithouSource(Source(Color.Red), Color.Black, 0);
+            Assert.Equal(new Size(150, 1), empty.Size);
+            Assert.Equal(Color.Black.ToArgb(), empty.GetPixel(75, 0).ToArgb());
         }
     }
 }
