@@ -63,7 +63,7 @@ namespace S5230WallpaperCreator
         }
         void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager CutResources = new System.ComponentModel.ComponentResourceManager(typeof(SelectLanguageForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelectLanguageForm));
             this.groupBox = new System.Windows.Forms.GroupBox();
             this.comboBoxLanguageList = new System.Windows.Forms.ComboBox();
             this.buttonCancel = new System.Windows.Forms.Button();
@@ -76,7 +76,7 @@ namespace S5230WallpaperCreator
             // 
             this.groupBox.AccessibleDescription = null;
             this.groupBox.AccessibleName = null;
-            CutResources.ApplyResources(this.groupBox, "groupBox");
+            resources.ApplyResources(this.groupBox, "groupBox");
             this.groupBox.BackgroundImage = null;
             this.groupBox.Controls.Add(this.comboBoxLanguageList);
             this.groupBox.Font = null;
@@ -87,7 +87,7 @@ namespace S5230WallpaperCreator
             // 
             this.comboBoxLanguageList.AccessibleDescription = null;
             this.comboBoxLanguageList.AccessibleName = null;
-            CutResources.ApplyResources(this.comboBoxLanguageList, "comboBoxLanguageList");
+            resources.ApplyResources(this.comboBoxLanguageList, "comboBoxLanguageList");
             this.comboBoxLanguageList.BackgroundImage = null;
             this.comboBoxLanguageList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxLanguageList.Font = null;
@@ -98,7 +98,7 @@ namespace S5230WallpaperCreator
             // 
             this.buttonCancel.AccessibleDescription = null;
             this.buttonCancel.AccessibleName = null;
-            CutResources.ApplyResources(this.buttonCancel, "buttonCancel");
+            resources.ApplyResources(this.buttonCancel, "buttonCancel");
             this.buttonCancel.BackgroundImage = null;
             this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.buttonCancel.Font = null;
@@ -109,7 +109,7 @@ namespace S5230WallpaperCreator
             // 
             this.buttonOK.AccessibleDescription = null;
             this.buttonOK.AccessibleName = null;
-            CutResources.ApplyResources(this.buttonOK, "buttonOK");
+            resources.ApplyResources(this.buttonOK, "buttonOK");
             this.buttonOK.BackgroundImage = null;
             this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Font = null;
@@ -121,7 +121,7 @@ namespace S5230WallpaperCreator
             // 
             this.checkBoxShowAgain.AccessibleDescription = null;
             this.checkBoxShowAgain.AccessibleName = null;
-            CutResources.ApplyResources(this.checkBoxShowAgain, "checkBoxShowAgain");
+            resources.ApplyResources(this.checkBoxShowAgain, "checkBoxShowAgain");
             this.checkBoxShowAgain.BackgroundImage = null;
             this.checkBoxShowAgain.Font = null;
             this.checkBoxShowAgain.Name = "checkBoxShowAgain";
@@ -132,7 +132,7 @@ namespace S5230WallpaperCreator
             this.AcceptButton = this.buttonOK;
             this.AccessibleDescription = null;
             this.AccessibleName = null;
-            CutResources.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = null;
             this.CancelButton = this.buttonCancel;
