@@ -17,8 +17,8 @@ namespace  GlassTableGDI
         /// </summary>
         public static Image DrawReflection(Image _Image, Color _BackgroundColor, int _Reflectivity)
         {
-            int rwidth = (int)(_Image.Height + _Image.Height * (_Reflectivity / 255.0f));
-            Bitmap canvas = new Bitmap(_Image.Width, rwidth, PixelFormat.Format24bppRgb);
+            int canvasHeight = (int)(_Image.Height + _Image.Height * (_Reflectivity / 255.0f));
+            Bitmap canvas = new Bitmap(_Image.Width, canvasHeight, PixelFormat.Format24bppRgb);
             canvas.SetResolution(_Image.HorizontalResolution, _Image.VerticalResolution);
             using (Graphics g = Graphics.FromImage(canvas))
             {
@@ -53,8 +53,8 @@ namespace  GlassTableGDI
                 img.Dispose();
                 // The brush runs at 90 degrees, from partly transparent background at the seam to
                 // solid background at the bottom, so the reflection fades out.
-                using (LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
-                    g.FillRectangle(gredientBrush, backgroundRect);
+                using (LinearGradientBrush gradientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
+                    g.FillRectangle(gradientBrush, backgroundRect);
             }
             return canvas;
         }
@@ -65,8 +65,8 @@ namespace  GlassTableGDI
         /// </summary>
         public static Image DrawReflectionWithouSource(Image _Image, Color _BackgroundColor, int _Reflectivity)
         {
-            int rwidth = (int)(_Image.Height * (_Reflectivity / 255.0f));
-            Bitmap canvas = new Bitmap(_Image.Width, Math.Max(rwidth, 1), PixelFormat.Format24bppRgb);
+            int canvasHeight = (int)(_Image.Height * (_Reflectivity / 255.0f));
+            Bitmap canvas = new Bitmap(_Image.Width, Math.Max(canvasHeight, 1), PixelFormat.Format24bppRgb);
             canvas.SetResolution(_Image.HorizontalResolution, _Image.VerticalResolution);
             using (Graphics g = Graphics.FromImage(canvas))
             {
@@ -95,8 +95,8 @@ namespace  GlassTableGDI
                 Rectangle backgroundRect = new Rectangle(rect.X, rect.Y, rect.Width, rect.Height * _Reflectivity / 255);
                 g.DrawImage(img, backgroundRect);
                 img.Dispose();
-                using (LinearGradientBrush gredientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
-                    g.FillRectangle(gredientBrush, backgroundRect);
+                using (LinearGradientBrush gradientBrush = new LinearGradientBrush(backgroundRect, Color.FromArgb(255 - _Reflectivity, _BackgroundColor), _BackgroundColor, 90, false))
+                    g.FillRectangle(gradientBrush, backgroundRect);
             }
             return canvas;
         }
