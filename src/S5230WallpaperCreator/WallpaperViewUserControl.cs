@@ -94,7 +94,6 @@ namespace S5230WallpaperCreator
             int dx = (ImageSize.Width - splitButtonLeft.Width) / 2;
             int dy = -6 - splitButtonLeft.Height;
             splitButtonLeft.Location = new Point(pictureBoxLeft.Location.X + dx, pictureBoxLeft.Location.Y + dy);
-            splitButtonLeft.Location = new Point(pictureBoxLeft.Location.X + dx, pictureBoxLeft.Location.Y + dy);
             splitButtonCenter.Location = new Point(pictureBoxCenter.Location.X + dx, pictureBoxCenter.Location.Y + dy);
             splitButtonRight.Location = new Point(pictureBoxRight.Location.X + dx, pictureBoxRight.Location.Y + dy);
         }
